@@ -1,0 +1,133 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Clock_2._0.My;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Clock_2._0
+{
+	public partial class Form1 : Form
+	{
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			// The Clock timer has a 1 ms interval, so the labels refresh far more often than once
+			// a second.
+			this.Clock.Enabled = true;
+			// The weekday is read only at load, so the title does not change at midnight while the
+			// form stays open.
+			bool flag = MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Sunday;
+			if (flag)
+			{
+				this.Text = "Clock 2.0 - Sunday";
+			}
+			flag = (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Monday);
+			if (flag)
+			{
+				this.Text = "Clock 2.0 - Monday";
+			}
+			flag = (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Tuesday);
+			if (flag)
+			{
+				this.Text = "Clock 2.0 - Tuesday";
+			}
+			flag = (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Wednesday);
+			if (flag)
+			{
+				this.Text = "Clock 2.0 - Wednesday";
+			}
+			flag = (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Thursday);
+			if (flag)
+			{
+				this.Text = "Clock 2.0 - Thursday";
+			}
+			flag = (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Friday);
+			if (flag)
+			{
+				this.Text = "Clock 2.0 - Friday";
+			}
+			flag = (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Saturday);
+			if (flag)
+			{
+				this.Text = "Clock 2.0 - Saturday";
+			}
+		}
+
+		/// <summary>
+		/// Values are written without zero padding, so 5 minutes shows as "5", not "05".
+		/// </summary>
+		private void Timer1_Tick(object sender, EventArgs e)
+		{
+			// The Eastern tab shows the local hour unshifted. Every other tab's offset is counted
+			// from this one.
+			this.Label2.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Hour);
+			this.Label5.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Minute);
+			this.Label6.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
+			// Adding 23 before the modulo keeps the shifted hour in 0 to 23 without going
+			// negative. For example, local hour 0 gives (0 + 23) % 24 = 23. The later tabs shift
+			// by 2, 3, 4 and 6 hours the same way.
+			this.Label11.Text = Conversions.ToString((MyProject.Computer.Clock.LocalTime.Hour + 23) % 24);
+			this.Label9.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Minute);
+			this.Label7.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
+			this.Label16.Text = Conversions.ToString((MyProject.Computer.Clock.LocalTime.Hour + 22) % 24);
+			this.Label14.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Minute);
+			this.Label12.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
+			this.Label21.Text = Conversions.ToString((MyProject.Computer.Clock.LocalTime.Hour + 21) % 24);
+			this.Label19.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Minute);
+			this.Label17.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
+			this.Label26.Text = Conversions.ToString((MyProject.Computer.Clock.LocalTime.Hour + 20) % 24);
+			this.Label24.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Minute);
+			this.Label22.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
+			// This shift is 6 hours back: local hour 3 gives (3 + 18) % 24 = 21.
+			this.Label31.Text = Conversions.ToString((MyProject.Computer.Clock.LocalTime.Hour + 18) % 24);
+			this.Label29.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Minute);
+			this.Label27.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
+		}
+
+		private void GoBack_Tick(object sender, EventArgs e)
+		{
+			// Reaching X = 3 sets GoForward to the opposite of GoBack's current enabled state.
+			bool flag = this.Label1.Location.X == 3;
+			if (flag)
+			{
+				this.GoForward.Enabled = (!this.GoBack.Enabled);
+			}
+			Point location = this.Label1.Location;
+			// Each tick moves Label1 one pixel and always resets Y to 9, whatever its designer
+			// position was.
+			this.Label1.Location = new Point(checked(location.X - 1), 9);
+		}
+
+		private void GoForward_Tick(object sender, EventArgs e)
+		{
+			// X = 469 is where the forward sweep checks its bound.
+			bool flag = this.Label1.Location.X == 469;
+			if (flag)
+			{
+				this.GoForward.Enabled = (false && this.GoBack.Enabled);
+			}
+			Point location = this.Label1.Location;
+			this.Label1.Location = new Point(checked(location.X + 1), 9);
+		}
+
+		private void HelpToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			Interaction.MsgBox("For help with Clock 2.0, refer to the user guide locatied in this programs installation folder", MsgBoxStyle.OkOnly, null);
+		}
+
+		private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			MyProject.Forms.Form2.Show();
+		}
+
+		private void TimeZonesToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			MyProject.Forms.Form4.Show();
+		}
+
+		private void CallsignRegionsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			MyProject.Forms.Form3.Show();
+		}
+	}
+}
