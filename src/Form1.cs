@@ -14,6 +14,7 @@ namespace Clock_2._0
 			// The Clock timer has a 1 ms interval, so the labels refresh far more often than once
 			// a second.
 			this.Clock.Enabled = true;
+			this.GoForward.Enabled = true;
 			// The weekday is read only at load, so the title does not change at midnight while the
 			// form stays open.
 			bool flag = MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Sunday;
@@ -65,7 +66,7 @@ namespace Clock_2._0
 			this.Label6.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
 			// Adding 23 before the modulo keeps the shifted hour in 0 to 23 without going
 			// negative. For example, local hour 0 gives (0 + 23) % 24 = 23. The later tabs shift
-			// by 2, 3, 4 and 6 hours the same way.
+			// by 2, 3, 4 and 5 hours the same way.
 			this.Label11.Text = Conversions.ToString((MyProject.Computer.Clock.LocalTime.Hour + 23) % 24);
 			this.Label9.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Minute);
 			this.Label7.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
@@ -78,18 +79,19 @@ namespace Clock_2._0
 			this.Label26.Text = Conversions.ToString((MyProject.Computer.Clock.LocalTime.Hour + 20) % 24);
 			this.Label24.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Minute);
 			this.Label22.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
-			// This shift is 6 hours back: local hour 3 gives (3 + 18) % 24 = 21.
-			this.Label31.Text = Conversions.ToString((MyProject.Computer.Clock.LocalTime.Hour + 18) % 24);
+			// This shift is 5 hours back: local hour 3 gives (3 + 19) % 24 = 22.
+			this.Label31.Text = Conversions.ToString((MyProject.Computer.Clock.LocalTime.Hour + 19) % 24);
 			this.Label29.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Minute);
 			this.Label27.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
 		}
 
 		private void GoBack_Tick(object sender, EventArgs e)
 		{
-			// Reaching X = 3 sets GoForward to the opposite of GoBack's current enabled state.
+			// Reaching X = 3 stops GoBack and starts GoForward.
 			bool flag = this.Label1.Location.X == 3;
 			if (flag)
 			{
+				this.GoBack.Enabled = false;
 				this.GoForward.Enabled = (!this.GoBack.Enabled);
 			}
 			Point location = this.Label1.Location;
@@ -104,6 +106,7 @@ namespace Clock_2._0
 			bool flag = this.Label1.Location.X == 469;
 			if (flag)
 			{
+				this.GoBack.Enabled = true;
 				this.GoForward.Enabled = (false && this.GoBack.Enabled);
 			}
 			Point location = this.Label1.Location;

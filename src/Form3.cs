@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Clock_2._0
+{
+	public partial class Form3 : Form
+	{
+	}
+}
