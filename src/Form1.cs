@@ -61,28 +61,29 @@ namespace Clock_2._0
 		{
 			// The Eastern tab shows the local hour unshifted. Every other tab's offset is counted
 			// from this one.
-			this.Label2.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Hour);
-			this.Label5.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Minute);
-			this.Label6.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
+			DateTime localTime = MyProject.Computer.Clock.LocalTime;
+			this.Label2.Text = Conversions.ToString(localTime.Hour);
+			this.Label5.Text = Conversions.ToString(localTime.Minute);
+			this.Label6.Text = Conversions.ToString(localTime.Second);
 			// Adding 23 before the modulo keeps the shifted hour in 0 to 23 without going
 			// negative. For example, local hour 0 gives (0 + 23) % 24 = 23. The later tabs shift
 			// by 2, 3, 4 and 5 hours the same way.
-			this.Label11.Text = Conversions.ToString((MyProject.Computer.Clock.LocalTime.Hour + 23) % 24);
-			this.Label9.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Minute);
-			this.Label7.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
-			this.Label16.Text = Conversions.ToString((MyProject.Computer.Clock.LocalTime.Hour + 22) % 24);
-			this.Label14.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Minute);
-			this.Label12.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
-			this.Label21.Text = Conversions.ToString((MyProject.Computer.Clock.LocalTime.Hour + 21) % 24);
-			this.Label19.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Minute);
-			this.Label17.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
-			this.Label26.Text = Conversions.ToString((MyProject.Computer.Clock.LocalTime.Hour + 20) % 24);
-			this.Label24.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Minute);
-			this.Label22.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
+			this.Label11.Text = Conversions.ToString((localTime.Hour + 23) % 24);
+			this.Label9.Text = Conversions.ToString(localTime.Minute);
+			this.Label7.Text = Conversions.ToString(localTime.Second);
+			this.Label16.Text = Conversions.ToString((localTime.Hour + 22) % 24);
+			this.Label14.Text = Conversions.ToString(localTime.Minute);
+			this.Label12.Text = Conversions.ToString(localTime.Second);
+			this.Label21.Text = Conversions.ToString((localTime.Hour + 21) % 24);
+			this.Label19.Text = Conversions.ToString(localTime.Minute);
+			this.Label17.Text = Conversions.ToString(localTime.Second);
+			this.Label26.Text = Conversions.ToString((localTime.Hour + 20) % 24);
+			this.Label24.Text = Conversions.ToString(localTime.Minute);
+			this.Label22.Text = Conversions.ToString(localTime.Second);
 			// This shift is 5 hours back: local hour 3 gives (3 + 19) % 24 = 22.
-			this.Label31.Text = Conversions.ToString((MyProject.Computer.Clock.LocalTime.Hour + 19) % 24);
-			this.Label29.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Minute);
-			this.Label27.Text = Conversions.ToString(MyProject.Computer.Clock.LocalTime.Second);
+			this.Label31.Text = Conversions.ToString((localTime.Hour + 19) % 24);
+			this.Label29.Text = Conversions.ToString(localTime.Minute);
+			this.Label27.Text = Conversions.ToString(localTime.Second);
 		}
 
 		private void GoBack_Tick(object sender, EventArgs e)
