@@ -17,38 +17,31 @@ namespace Clock_2._0
 			this.GoForward.Enabled = true;
 			// The weekday is read only at load, so the title does not change at midnight while the
 			// form stays open.
-			bool flag = MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Sunday;
-			if (flag)
+			if (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Sunday)
 			{
 				this.Text = "Clock 2.0 - Sunday";
 			}
-			flag = (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Monday);
-			if (flag)
+			if (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Monday)
 			{
 				this.Text = "Clock 2.0 - Monday";
 			}
-			flag = (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Tuesday);
-			if (flag)
+			if (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Tuesday)
 			{
 				this.Text = "Clock 2.0 - Tuesday";
 			}
-			flag = (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Wednesday);
-			if (flag)
+			if (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Wednesday)
 			{
 				this.Text = "Clock 2.0 - Wednesday";
 			}
-			flag = (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Thursday);
-			if (flag)
+			if (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Thursday)
 			{
 				this.Text = "Clock 2.0 - Thursday";
 			}
-			flag = (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Friday);
-			if (flag)
+			if (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Friday)
 			{
 				this.Text = "Clock 2.0 - Friday";
 			}
-			flag = (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Saturday);
-			if (flag)
+			if (MyProject.Computer.Clock.LocalTime.DayOfWeek == DayOfWeek.Saturday)
 			{
 				this.Text = "Clock 2.0 - Saturday";
 			}
@@ -89,29 +82,25 @@ namespace Clock_2._0
 		private void GoBack_Tick(object sender, EventArgs e)
 		{
 			// Reaching X = 3 stops GoBack and starts GoForward.
-			bool flag = this.Label1.Location.X == 3;
-			if (flag)
+			if (this.Label1.Location.X == 3)
 			{
 				this.GoBack.Enabled = false;
-				this.GoForward.Enabled = (!this.GoBack.Enabled);
+				this.GoForward.Enabled = !this.GoBack.Enabled;
 			}
-			Point location = this.Label1.Location;
 			// Each tick moves Label1 one pixel and always resets Y to 9, whatever its designer
 			// position was.
-			this.Label1.Location = new Point(checked(location.X - 1), 9);
+			this.Label1.Location = new Point(checked(this.Label1.Location.X - 1), 9);
 		}
 
 		private void GoForward_Tick(object sender, EventArgs e)
 		{
 			// X = 469 is where the forward sweep checks its bound.
-			bool flag = this.Label1.Location.X == 469;
-			if (flag)
+			if (this.Label1.Location.X == 469)
 			{
 				this.GoBack.Enabled = true;
-				this.GoForward.Enabled = (false && this.GoBack.Enabled);
+				this.GoForward.Enabled = false;
 			}
-			Point location = this.Label1.Location;
-			this.Label1.Location = new Point(checked(location.X + 1), 9);
+			this.Label1.Location = new Point(checked(this.Label1.Location.X + 1), 9);
 		}
 
 		private void HelpToolStripMenuItem_Click(object sender, EventArgs e)
