@@ -18,8 +18,7 @@ namespace Clock_2._0
 		public Form1()
 		{
 			base.Load += this.Form1_Load;
-			List<WeakReference> obj = Form1.__ENCList;
-			lock (obj)
+			lock (Form1.__ENCList)
 			{
 				Form1.__ENCList.Add(new WeakReference(this));
 			}
@@ -31,8 +30,7 @@ namespace Clock_2._0
 		{
 			try
 			{
-				bool flag = disposing && this.components != null;
-				if (flag)
+				if (disposing && this.components != null)
 				{
 					this.components.Dispose();
 				}
@@ -1023,17 +1021,14 @@ namespace Clock_2._0
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Timer1_Tick);
-				bool flag = this._Clock != null;
-				if (flag)
+				if (this._Clock != null)
 				{
-					this._Clock.Tick -= value2;
+					this._Clock.Tick -= this.Timer1_Tick;
 				}
 				this._Clock = value;
-				flag = (this._Clock != null);
-				if (flag)
+				if (this._Clock != null)
 				{
-					this._Clock.Tick += value2;
+					this._Clock.Tick += this.Timer1_Tick;
 				}
 			}
 		}
@@ -1424,17 +1419,14 @@ namespace Clock_2._0
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.GoForward_Tick);
-				bool flag = this._GoForward != null;
-				if (flag)
+				if (this._GoForward != null)
 				{
-					this._GoForward.Tick -= value2;
+					this._GoForward.Tick -= this.GoForward_Tick;
 				}
 				this._GoForward = value;
-				flag = (this._GoForward != null);
-				if (flag)
+				if (this._GoForward != null)
 				{
-					this._GoForward.Tick += value2;
+					this._GoForward.Tick += this.GoForward_Tick;
 				}
 			}
 		}
@@ -1450,17 +1442,14 @@ namespace Clock_2._0
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.GoBack_Tick);
-				bool flag = this._GoBack != null;
-				if (flag)
+				if (this._GoBack != null)
 				{
-					this._GoBack.Tick -= value2;
+					this._GoBack.Tick -= this.GoBack_Tick;
 				}
 				this._GoBack = value;
-				flag = (this._GoBack != null);
-				if (flag)
+				if (this._GoBack != null)
 				{
-					this._GoBack.Tick += value2;
+					this._GoBack.Tick += this.GoBack_Tick;
 				}
 			}
 		}
@@ -1611,17 +1600,14 @@ namespace Clock_2._0
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.TimeZonesToolStripMenuItem_Click);
-				bool flag = this._TimeZonesToolStripMenuItem != null;
-				if (flag)
+				if (this._TimeZonesToolStripMenuItem != null)
 				{
-					this._TimeZonesToolStripMenuItem.Click -= value2;
+					this._TimeZonesToolStripMenuItem.Click -= this.TimeZonesToolStripMenuItem_Click;
 				}
 				this._TimeZonesToolStripMenuItem = value;
-				flag = (this._TimeZonesToolStripMenuItem != null);
-				if (flag)
+				if (this._TimeZonesToolStripMenuItem != null)
 				{
-					this._TimeZonesToolStripMenuItem.Click += value2;
+					this._TimeZonesToolStripMenuItem.Click += this.TimeZonesToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1637,17 +1623,14 @@ namespace Clock_2._0
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.CallsignRegionsToolStripMenuItem_Click);
-				bool flag = this._CallsignRegionsToolStripMenuItem != null;
-				if (flag)
+				if (this._CallsignRegionsToolStripMenuItem != null)
 				{
-					this._CallsignRegionsToolStripMenuItem.Click -= value2;
+					this._CallsignRegionsToolStripMenuItem.Click -= this.CallsignRegionsToolStripMenuItem_Click;
 				}
 				this._CallsignRegionsToolStripMenuItem = value;
-				flag = (this._CallsignRegionsToolStripMenuItem != null);
-				if (flag)
+				if (this._CallsignRegionsToolStripMenuItem != null)
 				{
-					this._CallsignRegionsToolStripMenuItem.Click += value2;
+					this._CallsignRegionsToolStripMenuItem.Click += this.CallsignRegionsToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1678,17 +1661,14 @@ namespace Clock_2._0
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.HelpToolStripMenuItem_Click);
-				bool flag = this._HelpToolStripMenuItem != null;
-				if (flag)
+				if (this._HelpToolStripMenuItem != null)
 				{
-					this._HelpToolStripMenuItem.Click -= value2;
+					this._HelpToolStripMenuItem.Click -= this.HelpToolStripMenuItem_Click;
 				}
 				this._HelpToolStripMenuItem = value;
-				flag = (this._HelpToolStripMenuItem != null);
-				if (flag)
+				if (this._HelpToolStripMenuItem != null)
 				{
-					this._HelpToolStripMenuItem.Click += value2;
+					this._HelpToolStripMenuItem.Click += this.HelpToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1704,17 +1684,14 @@ namespace Clock_2._0
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.ExitToolStripMenuItem_Click);
-				bool flag = this._ExitToolStripMenuItem != null;
-				if (flag)
+				if (this._ExitToolStripMenuItem != null)
 				{
-					this._ExitToolStripMenuItem.Click -= value2;
+					this._ExitToolStripMenuItem.Click -= this.ExitToolStripMenuItem_Click;
 				}
 				this._ExitToolStripMenuItem = value;
-				flag = (this._ExitToolStripMenuItem != null);
-				if (flag)
+				if (this._ExitToolStripMenuItem != null)
 				{
-					this._ExitToolStripMenuItem.Click += value2;
+					this._ExitToolStripMenuItem.Click += this.ExitToolStripMenuItem_Click;
 				}
 			}
 		}

@@ -1,4 +1,3 @@
-using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.CompilerServices;
@@ -78,17 +77,14 @@ namespace Clock_2._0
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Button1_Click);
-				bool flag = this._Button1 != null;
-				if (flag)
+				if (this._Button1 != null)
 				{
-					this._Button1.Click -= value2;
+					this._Button1.Click -= this.Button1_Click;
 				}
 				this._Button1 = value;
-				flag = (this._Button1 != null);
-				if (flag)
+				if (this._Button1 != null)
 				{
-					this._Button1.Click += value2;
+					this._Button1.Click += this.Button1_Click;
 				}
 			}
 		}
@@ -104,17 +100,14 @@ namespace Clock_2._0
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Button2_Click);
-				bool flag = this._Button2 != null;
-				if (flag)
+				if (this._Button2 != null)
 				{
-					this._Button2.Click -= value2;
+					this._Button2.Click -= this.Button2_Click;
 				}
 				this._Button2 = value;
-				flag = (this._Button2 != null);
-				if (flag)
+				if (this._Button2 != null)
 				{
-					this._Button2.Click += value2;
+					this._Button2.Click += this.Button2_Click;
 				}
 			}
 		}
